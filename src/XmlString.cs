@@ -118,7 +118,7 @@ namespace XmlLib
             }
 
             // A null right-hand side gives false through Equals.
-            return xmlString.Equals((object)xmlString1);
+            return xmlString.Equals(xmlString1);
         }
 
         public static bool operator!=(XmlString xmlString, XmlString xmlString1)
@@ -134,7 +134,7 @@ namespace XmlLib
             }
 
             // Always the opposite of ==, including when either side is null.
-            return(!xmlString.Equals((object)xmlString1));
+            return(!xmlString.Equals(xmlString1));
         }
 
 
